@@ -30,4 +30,22 @@ public class ButtonTests
 		new GameObject ("FinsihOk").AddComponent<FinsihOk> ().SendMessage ("OnMouseDown");
 		Assert.Equal ("Start", Application.loadedLevelName);
 	}
+
+	[Theory]
+	[InlineData (1, "Level 2")]
+	[InlineData (8, "Level 9")]
+	[InlineData (9, "Finish")]
+	[InlineData (10, null)]
+	public void OKLoadsTheNextLevel (int level, string scene) {
+		new GameObject ("GameManager").AddComponent<GameManager> ().level = level;
+		new GameObject ("OK").AddComponent<OK> ().SendMessage ("OnMouseDown");
+		Assert.Equal (scene, Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void LevelFailReloadsTheLevelsIndex () {
+		new GameObject ("GameManager").AddComponent<GameManager> ().level = 4;
+		new GameObject ("LevelFail").AddComponent<LevelFail> ().SendMessage ("OnMouseDown");
+		Assert.Equal (4, Application.loadedLevel);
+	}
 }
